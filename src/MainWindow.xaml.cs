@@ -1,0 +1,12 @@
+using System.Windows;
+
+namespace RadControlsWpfApp2
+{
+    public partial class MainWindow : Window
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
